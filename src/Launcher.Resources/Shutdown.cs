@@ -1,0 +1,13 @@
+namespace Launcher.Resources
+{
+    public class Shutdown
+    {
+        public string RestartingMachine() => string.Format("Restarting this machine");
+
+        public string RestartingLauncher() => string.Format("Restarting the launcher");
+
+        public string AlreadyRestarting() => string.Format("The Launcher is already restarting");
+
+        public string ActionInSeconds(object param0,object param1) => string.Format("{0} in {1} seconds",param0,param1);
+    }
+}
