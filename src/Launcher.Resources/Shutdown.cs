@@ -8,6 +8,6 @@ namespace Launcher.Resources
 
         public string AlreadyRestarting() => string.Format("The Launcher is already restarting");
 
-        public string ActionInSeconds(object param0,object param1) => string.Format("{0} in {1} seconds",param0,param1);
+        public string ActionInSeconds(object action,object seconds) => string.Format("{0} in {1} seconds",action,seconds);
     }
 }
