@@ -2,21 +2,21 @@ namespace Launcher.Resources
 {
     public class RdsConnector
     {
-        public string StartListeningProcess(object param0) => string.Format("Start listening for events from process with ID={0}...", param0);
-        public string StopListeningProcess(object param0) => string.Format("Stop listening for events from process with ID={0}. Process was successfully finished.", param0);
+        public string StartListeningProcess(object processId) => string.Format("Start listening for events from process with ID={0}...", processId);
+        public string StopListeningProcess(object processId) => string.Format("Stop listening for events from process with ID={0}. Process was successfully finished.", processId);
         public string ProcessExited() => string.Format("RDP process was exited");
         public string ObtainingTemplates() => string.Format("Obtaining RDP templates...");
-        public string WritingToFile(object param0) => string.Format("Writing to '{0}' file...", param0);
-        public string ErrorCreatingRdpFile(object param0) => string.Format("The RDP file could not be created:'{0}'", param0);
-        public string FileCreated(object param0) => string.Format("'{0}' file was created", param0);
-        public string SuppressCertificateErrors(object param0) => string.Format("Suppressing certificate errors for '{0}'", param0);
-        public string RemoveCertErrorsSuppression(object param0) => string.Format("Remove certificate error suppression for '{0}'", param0);
-        public string CannotGetResource(object param0) => string.Format("Cannot get a required resource by the specified name: '{0}'", param0);
-        public string WindowClosed(object param0) => string.Format("A window for user session '{0}' was closed", param0);
-        public string NoCloseConfirmationForWindow(object param0) => string.Format("No close confirmation was received from the window for user session '{0}'", param0);
+        public string WritingToFile(object filePath) => string.Format("Writing to '{0}' file...", filePath);
+        public string ErrorCreatingRdpFile(object error) => string.Format("The RDP file could not be created:'{0}'", error);
+        public string FileCreated(object filePath) => string.Format("'{0}' file was created", filePath);
+        public string SuppressCertificateErrors(object host) => string.Format("Suppressing certificate errors for '{0}'", host);
+        public string RemoveCertErrorsSuppression(object host) => string.Format("Remove certificate error suppression for '{0}'", host);
+        public string CannotGetResource(object resourceName) => string.Format("Cannot get a required resource by the specified name: '{0}'", resourceName);
+        public string WindowClosed(object userSessionId) => string.Format("A window for user session '{0}' was closed", userSessionId);
+        public string NoCloseConfirmationForWindow(object userSessionId) => string.Format("No close confirmation was received from the window for user session '{0}'", userSessionId);
         public string ConnectionWindowCannotBeFound() => string.Format("Connection window could not be found.");
         public string ProcessIdNotKnown() => string.Format("Rdp process id is not known");
-        public string ConnectionFailed(object param0) => string.Format("Connection failed: {0}", param0);
+        public string ConnectionFailed(object error) => string.Format("Connection failed: {0}", error);
         public string WrongCredentials() => string.Format("Wrong account credentials provided");
         public string AccessDenied() => string.Format("Access is denied. Please check account credentials");
         public string AccountDisabled() => string.Format("Account is disabled");
